@@ -38,8 +38,7 @@ System.Activities.Expressions.CompiledExpressionInvoker.SetCompiledExpressionRoo
         internal System.Collections.Generic.Dictionary<System.Object,System.String> IdRefDictionary { get; set; }
 
         /// <summary>
-        /// IdRefDictionary is never created in the shown code, so it must be assigned before this
-        /// runs or Add throws.
+        /// IdRefDictionary is made anew by GetImplementation before this runs.
         /// </summary>
         private System.Object Init(System.Object node, System.String idRef)
         {
