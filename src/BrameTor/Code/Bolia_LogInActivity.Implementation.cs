@@ -18,11 +18,8 @@ namespace Namespace_c9a4
 {
     internal class Bolia_LogInActivity_Expressions : System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
-        private readonly System.Activities.Activity rootActivity;
-
         public Bolia_LogInActivity_Expressions(System.Activities.Activity rootActivity)
         {
-            this.rootActivity = rootActivity;
         }
     }
 }
