@@ -12,10 +12,7 @@ namespace BrameTor.Code
             }, "OpenBrowser_1");
         }
     }
-}
 
-namespace Namespace_c9a4
-{
     internal class Bolia_LogInActivity_Expressions : System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
         public Bolia_LogInActivity_Expressions(System.Activities.Activity rootActivity)

@@ -22,7 +22,7 @@ namespace BrameTor.Code
 System.Activities.Expressions.TextExpression.SetNamespacesForImplementation(this, new System.Collections.Generic.List<string >(new string[] {}));
 // The implementation is produced on demand through GetImplementation, and compiled expressions are
 // rooted in the helper built here rather than compiled at run time.
-System.Activities.Expressions.TextExpression.SetReferencesForImplementation(this, new System.Collections.Generic.List<System.Activities.Expressions.AssemblyReference>(new System.Activities.Expressions.AssemblyReference[] {}));this.Implementation = this.GetImplementation;var bodyCompilationHelper = new Namespace_c9a4.Bolia_LogInActivity_Expressions(this);
+System.Activities.Expressions.TextExpression.SetReferencesForImplementation(this, new System.Collections.Generic.List<System.Activities.Expressions.AssemblyReference>(new System.Activities.Expressions.AssemblyReference[] {}));this.Implementation = this.GetImplementation;var bodyCompilationHelper = new BrameTor.Code.Bolia_LogInActivity_Expressions(this);
 System.Activities.Expressions.CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, bodyCompilationHelper);
         }
 
