@@ -22,8 +22,8 @@ namespace BrameTor.Code
 System.Activities.Expressions.TextExpression.SetNamespacesForImplementation(this, new System.Collections.Generic.List<string >(new string[] {}));
 // The implementation is produced on demand through GetImplementation, and compiled expressions are
 // rooted in the helper built here rather than compiled at run time.
-System.Activities.Expressions.TextExpression.SetReferencesForImplementation(this, new System.Collections.Generic.List<System.Activities.Expressions.AssemblyReference>(new System.Activities.Expressions.AssemblyReference[] {}));this.Implementation = this.GetImplementation;var bodyCompilationHelper = new BrameTor.Code.Bolia_LogInActivity_Expressions(this);
-System.Activities.Expressions.CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, bodyCompilationHelper);
+System.Activities.Expressions.TextExpression.SetReferencesForImplementation(this, new System.Collections.Generic.List<System.Activities.Expressions.AssemblyReference>(new System.Activities.Expressions.AssemblyReference[] {}));this.Implementation = this.GetImplementation;
+System.Activities.Expressions.CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, new BrameTor.Code.Bolia_LogInActivity_Expressions(this));
         }
 
         internal System.Collections.Generic.Dictionary<System.Object,System.String> ConstructorIdRefDictionary { get; set; }
